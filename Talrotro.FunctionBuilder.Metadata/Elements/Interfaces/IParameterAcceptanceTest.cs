@@ -1,0 +1,9 @@
+namespace Talrotro.FunctionBuilder.Metadata.Elements.Interfaces
+{
+    /// <summary>
+    /// A test that a parameter value has to pass.
+    /// </summary>
+    public interface IParameterAcceptanceTest
+    {
+    }
+}
