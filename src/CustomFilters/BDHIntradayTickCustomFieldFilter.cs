@@ -19,7 +19,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.CustomFilters
         {
             "CshAdjNormal",
             "CshAdjAbnormal",
-            "CapChg ",
+            "CapChg",
             "UseDPDF"
         };
 

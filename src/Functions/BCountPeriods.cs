@@ -1,15 +1,10 @@
-using Talrotro.FunctionBuilder.Attributes;
 using Talrotro.FunctionBuilder.Common.Enumerations;
-using Talrotro.FunctionBuilder.Common.ListItemConstants;
 using Talrotro.FunctionBuilder.Metadata.Elements;
-using Talrotro.FunctionBuilder.Metadata.Elements.Hooks;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
 using Talrotro.FunctionBuilder.Common.Tuples;
 using System;
 using System.Collections.Generic;
-using static Talrotro.FunctionBuilder.Common.Enumerations.FunctionCategoryEnum;
-using static Talrotro.FunctionBuilder.Common.Enumerations.HelpFlagEnum;
 using static Talrotro.FunctionBuilder.Common.Enumerations.HostingAppEnum;
 using static Talrotro.FunctionBuilder.Common.Enumerations.UiListEnum;
 

@@ -1,16 +1,13 @@
 using Talrotro.FunctionBuilder.Common.Enumerations;
 using Talrotro.FunctionBuilder.Common.Tuples;
-using Talrotro.FunctionBuilder.Common.Enumerations.Datanauts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Talrotro.FunctionBuilder.Common.Enumerations.Datanauts;
 using Talrotro.FunctionBuilder.Metadata;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
-using Talrotro.FunctionBuilder.Metadata.Tuples;
 
 namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 {

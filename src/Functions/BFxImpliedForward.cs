@@ -1,13 +1,4 @@
 using Talrotro.FunctionBuilder.Metadata.Elements;
-using Talrotro.FunctionBuilder.Metadata.Types.Enumerated.ComplexContents;
-using Talrotro.FunctionBuilder.Common.Exceptions.Internal;
-using Talrotro.FunctionBuilder.Metadata.Elements.Outputs;
-using Talrotro.FunctionBuilder.Metadata.Elements.Views;
-using Talrotro.FunctionBuilder.Metadata.Types.Enumerated.Input;
-using Talrotro.FunctionBuilder.Metadata.Types.Enumerated.ReactiveOutput;
-using Talrotro.FunctionBuilder.MetadataDefinitions.Documentation;
-using Talrotro.FunctionBuilder.Utils.Attributes;
-using Talrotro.FunctionBuilder.Utils.Tokens;
 
 // ReSharper disable All
 

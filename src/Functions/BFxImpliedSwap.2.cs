@@ -40,7 +40,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                 ApiRegistryId = "OFCDATA:IS_BFXIMPLIEDSWAP_ENABLED_DEC19",
                 ShortDescription = "Calculates the implied FX forward forward rates.",
                 LongDescription = "Calculate implied FX forward forward rates",
-                FunctionListVisibilities = new Tuples.FunctionListVisibility[] { new Tuples.FunctionListVisibility(HostingAppEnum.Blp, UiListEnum.Excel) },
+                FunctionListVisibilities = new Tuples.FunctionListVisibility[] { new Tuples.FunctionListVisibility(HostingAppEnum.Excel, UiListEnum.Blp) },
                 Parameters = new List<IParameterMetadata>
                 {
                     new ParameterMetadata()
@@ -702,7 +702,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                 ApiRegistryId = "OFCDATA:IS_BFXIMPLIEDSWAP_ENABLED_DEC19",
                 ShortDescription = "Calculates the implied FX forward forward rates.",
                 LongDescription = "Calculate implied FX forward forward rates",
-                FunctionListVisibilities = new Tuples.FunctionListVisibility[] { new Tuples.FunctionListVisibility(HostingAppEnum.Blp, UiListEnum.Excel) },
+                FunctionListVisibilities = new Tuples.FunctionListVisibility[] { new Tuples.FunctionListVisibility(HostingAppEnum.Excel, UiListEnum.Blp) },
                 Parameters = new List<IParameterMetadata>
                 {
                     new ParameterMetadata()

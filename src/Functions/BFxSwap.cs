@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Talrotro.FunctionBuilder.Metadata;
-using Talrotro.FunctionBuilder.Metadata.Constants;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;

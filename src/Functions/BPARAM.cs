@@ -1,8 +1,6 @@
 using Talrotro.FunctionBuilder.Common.Enumerations;
-using Talrotro.FunctionBuilder.Common.Extensions;
 using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Elements;
-using Talrotro.FunctionBuilder.Metadata.Elements.Extensions;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
 using System.Collections.Generic;
 using Interfaces = Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;

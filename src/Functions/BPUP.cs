@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Talrotro.FunctionBuilder.Common.Constants;
 using Talrotro.FunctionBuilder.Common.Enumerations;
 using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Elements;

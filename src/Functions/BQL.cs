@@ -1,6 +1,5 @@
 using Talrotro.FunctionBuilder.Common.Enumerations;
 using Talrotro.FunctionBuilder.Common.Tuples;
-using Talrotro.FunctionBuilder.MetadataDefinitions.Parameters;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;

@@ -1,5 +1,4 @@
 using Talrotro.FunctionBuilder.Common.Enumerations;
-using Talrotro.FunctionBuilder.MetadataDefinitions.Parameters;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;

@@ -4,11 +4,7 @@ using System;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
-using Talrotro.FunctionBuilder.Metadata.Expressions;
 
-using Talrotro.FunctionBuilder.Common.Elements;
-using Talrotro.FunctionBuilder.Common.Events;
-using Talrotro.FunctionBuilder.Common.Interfaces;
 using Talrotro.FunctionBuilder.Common.Enumerations;
 
 namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions

@@ -7,7 +7,6 @@ using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
-using bbf = Talrotro.FunctionBuilder.Metadata.Elements.NamedElementBase;
 using bbfp = Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata;
 using bbt = Talrotro.FunctionBuilder.Metadata.Elements.ParameterAcceptanceTest;
 using bbv = Talrotro.FunctionBuilder.Metadata.Elements.ParameterValueMember<string>;

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
-using Talrotro.FunctionBuilder.Common.Extensions;
-using Talrotro.FunctionBuilder.Common.Collections;
 using Talrotro.FunctionBuilder.Common.Enumerations;
 using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
-using Talrotro.FunctionBuilder.MetadataDefinitions.ParameterSets;
-using Talrotro.FunctionBuilder.MetadataDefinitions.Prototypes;
 
 namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 {

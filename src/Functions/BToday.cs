@@ -1,7 +1,5 @@
 using Talrotro.FunctionBuilder.Common.Enumerations;
-using Talrotro.FunctionBuilder.Common.Extensions;
 using Talrotro.FunctionBuilder.Common.Tuples;
-using Talrotro.FunctionBuilder.Common.Translation;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;

@@ -1,5 +1,4 @@
 using Talrotro.FunctionBuilder.Common.Enumerations;
-using Talrotro.FunctionBuilder.Common.Extensions;
 using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;

@@ -1,14 +1,8 @@
-using Talrotro.FunctionBuilder.Common.Collections;
 using Talrotro.FunctionBuilder.Common.Enumerations;
-using Talrotro.FunctionBuilder.Common.Interfaces;
 using Talrotro.FunctionBuilder.Common.Tuples;
-using Talrotro.FunctionBuilder.MetadataDefinitions.PrototypeParameters.Lists;
-using Talrotro.FunctionBuilder.Metadata.Domain;
-using Talrotro.FunctionBuilder.Metadata.Domain.Interfaces;
 using Talrotro.FunctionBuilder.MetadataDefinitions;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
-using Talrotro.FunctionBuilder.Metadata.FxV;
 using System;
 using System.Collections.Generic;
 
