@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
 
+using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.MetadataDefinitions.Builders;
 using Xunit;
 
@@ -15,9 +17,21 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Tests
             var functionIds = metadata.Functions.Select(function => function.Id).ToList();
             var prototypeIds = metadata.PrototypeParameters.Select(prototype => prototype.Id).ToList();
             Assert.Equal(49, functionIds.Count);
-            Assert.Equal(41, prototypeIds.Count);
+            Assert.Equal(48, prototypeIds.Count);
             Assert.Equal(functionIds.OrderBy(id => id), functionIds);
             Assert.Equal(prototypeIds.OrderBy(id => id), prototypeIds);
+        }
+
+        [Fact]
+        public void EveryPrototypeParameterIdNamesAPrototype()
+        {
+            var metadata = FunctionBuilderMetadataBuilder.Build();
+
+            var prototypeIds = metadata.PrototypeParameters.Select(prototype => prototype.Id).ToList();
+            Assert.All(
+                metadata.Functions.SelectMany(function => function.Parameters ?? new List<IParameterMetadata>())
+                    .Where(parameter => parameter.PrototypeParameterId != null),
+                parameter => Assert.Contains(parameter.PrototypeParameterId, prototypeIds));
         }
 
         [Fact]
