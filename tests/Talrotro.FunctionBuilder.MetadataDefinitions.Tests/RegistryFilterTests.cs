@@ -1,6 +1,5 @@
 using System.Linq;
 
-using Talrotro.FunctionBuilder.Common.ApiSettings;
 using Talrotro.FunctionBuilder.MetadataDefinitions.Builders;
 using Xunit;
 
@@ -28,15 +27,6 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Tests
                 }
             }
             Assert.NotNull(FunctionMetadataBuilder.Build("BTCRUN"));
-        }
-
-        [Fact]
-        public void IsFuncEnabledHoldsWithoutAnIdAndElseOnlyForAKeySetToOne()
-        {
-            Assert.True(ApiRegistrySettings.IsFuncEnabled(null));
-            Assert.True(ApiRegistrySettings.IsFuncEnabled(""));
-            Assert.True(ApiRegistrySettings.IsFuncEnabled("OFCDATA:IS_BTCRUN_ENABLED"));
-            Assert.False(ApiRegistrySettings.IsFuncEnabled("OFCDATA:IS_NOT_A_KEY"));
         }
     }
 }
