@@ -40,7 +40,6 @@ namespace Talrotro.FunctionBuilder.Metadata.Enumerations
         SubsMixedService,
         SuggestIndiaParamsMarketType,
         SuggestSpotSource,
-        TAIL_LIST_SOURCES_FOR_NEWS_EVENTS,
         ValidateFieldIds,
         XboSpotRates
     }

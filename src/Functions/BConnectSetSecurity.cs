@@ -37,7 +37,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                 {
                     // Takes its type, display text and lookup from the shared "SecurityParameter"
                     // prototype, so only the id and mandatory flag are set here. GroupName draws
-                    // its suggested values from the TAIL_LIST_SOURCES_FOR_NEWS_EVENTS provider,
+                    // its suggested values from the Background provider, as BTCGET's does,
                     // named by ToString().
                     Id = "Security",
                     PrototypeParameterId = "SecurityParameter",
@@ -58,7 +58,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                     ShortDescription = "Launchpad group name",
                 
                     LongDescription = "Specify the name of the Launchpad group which will be updated by the security. Returns error if the group name doesn’t exist",
-                    AsyncValuesServiceProviderName = SetProviderServices.TAIL_LIST_SOURCES_FOR_NEWS_EVENTS.ToString()
+                    AsyncValuesServiceProviderName = SetProviderServices.Background.ToString()
 
                 }
 

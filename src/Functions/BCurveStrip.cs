@@ -149,10 +149,10 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                     {
                                         // These are the column headers accepted in the Data range,
                                         // checked by membership in this set. The first string of
-                                        // each pair is the literal value, so "Instrument*",
-                                        // "InstDes*", "StartDate**" and "Maturity**" include their
-                                        // asterisks. A header has to carry those asterisks to be a
-                                        // member of the set. The second string is the picker text
+                                        // each pair is the literal value; the asterisks that the
+                                        // long description puts after Instrument, InstDes,
+                                        // StartDate and Maturity mark its footnotes, not the
+                                        // headers. The second string is the picker text
                                         // shown for each value. Adding a column header the
                                         // stripping accepts means adding a member here, or the
                                         // value falls outside the set.
@@ -160,10 +160,10 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                         {
                                             new ParameterValueMember<string>("Term", "Term of the instrument"),
                                             new ParameterValueMember<string>("InstType", "Instrument type"),
-                                            new ParameterValueMember<string>("Instrument*", "Instrument ticker"),
-                                            new ParameterValueMember<string>("InstDes*", "Instrument description"),
-                                            new ParameterValueMember<string>("StartDate**", "Instrument start date"),
-                                            new ParameterValueMember<string>("Maturity**", "Instrument maturity"),
+                                            new ParameterValueMember<string>("Instrument", "Instrument ticker"),
+                                            new ParameterValueMember<string>("InstDes", "Instrument description"),
+                                            new ParameterValueMember<string>("StartDate", "Instrument start date"),
+                                            new ParameterValueMember<string>("Maturity", "Instrument maturity"),
                                             new ParameterValueMember<string>("Bid", "Bid market rate"),
                                             new ParameterValueMember<string>("Ask", "Ask market rate"),
                                             new ParameterValueMember<string>("Mid", "Mid rate"),
@@ -306,12 +306,12 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                 {
                                     new ParameterValueConstraintByInRange<decimal>
                                     {
-                                        // The range is MinValue 0 to MaxValue 100, in basis
-                                        // points, which is 0% to 1.00%. A negative shift is below
+                                        // The range is MinValue 0 to MaxValue 10,000, in basis
+                                        // points, which is 0% to 100%. A negative shift is below
                                         // MinValue 0, so only upward parallel shifts fall inside
                                         // the range. Per-row shifts come through the Data range's
                                         // Shift column instead.
-                                        MaxValue = 100,
+                                        MaxValue = 10000,
                                         MinValue = 0
                                     }
                                 }

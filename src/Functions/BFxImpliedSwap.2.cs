@@ -148,9 +148,9 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                             new ParameterValueMember<string>("NearTenor", new[]{ "NearTenor" }, "Tenor of first leg of swap"),
                                             new ParameterValueMember<string>("NearDate", new[]{ "NearDate" }, "Date of first leg of swap"),
                                             new ParameterValueMember<string>("NearDays", new[]{ "NearDays" }, "Days between spot and first leg of swap"),
-                                            new ParameterValueMember<string>("FarTenor", new[]{ "NearTenor" }, "Tenor of second leg of swap"),
-                                            new ParameterValueMember<string>("FarDate", new[]{ "NearDate" }, "Date of second leg of swap"),
-                                            new ParameterValueMember<string>("FarDays", new[]{ "NearDays" }, "Days between spot and second leg of swap"),
+                                            new ParameterValueMember<string>("FarTenor", new[]{ "FarTenor" }, "Tenor of second leg of swap"),
+                                            new ParameterValueMember<string>("FarDate", new[]{ "FarDate" }, "Date of second leg of swap"),
+                                            new ParameterValueMember<string>("FarDays", new[]{ "FarDays" }, "Days between spot and second leg of swap"),
                                             new ParameterValueMember<string>("FxMarketNearBidOutright", new[]{ "FxMarketNearBidOutright" }, "FX Market Bid Outrights of the first leg of the swap"),
                                             new ParameterValueMember<string>("FxMarketNearAskOutright", new[]{ "FxMarketNearAskOutright" }, "FX Market Ask Outrights of the first leg of the swap"),
                                             new ParameterValueMember<string>("FxMarketNearMidOutright", new[]{ "FxMarketNearMidOutright" }, "FX Market Mid Outrights of the first leg of the swap"),
@@ -162,7 +162,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                             new ParameterValueMember<string>("FxImpliedNearMidOutright", new[]{ "FxImpliedNearMidOutright" }, "FX Implied Mid Outrights of the first leg of the swap"),
                                             new ParameterValueMember<string>("FxImpliedFarBidOutright", new[]{ "FxImpliedFarBidOutright" }, "FX Implied Bid Outrights of the second leg of the swap"),
                                             new ParameterValueMember<string>("FxImpliedFarAskOutright", new[]{ "FxImpliedFarAskOutright" }, "FX Implied Ask Outrights of the second leg of the swap"),
-                                            new ParameterValueMember<string>("FxImpliedtFarMidOutright", new[]{ "FxImpliedFarMidOutright" }, "FX Implied Mid Outrights of the second leg of the swap"),
+                                            new ParameterValueMember<string>("FxImpliedFarMidOutright", new[]{ "FxImpliedFarMidOutright" }, "FX Implied Mid Outrights of the second leg of the swap"),
                                             new ParameterValueMember<string>("NearHolidayText", new[]{ "NearHolidayText" }, "Holiday text for the first leg of the swap"),
                                             new ParameterValueMember<string>("FarHolidayText", new[]{ "FarHolidayText" }, "Holiday text for the second leg of the swap")
                                         }
@@ -802,9 +802,9 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                             new ParameterValueMember<string>("NearTenor", new[]{ "NearTenor" }, "Tenor of first leg of swap"),
                                             new ParameterValueMember<string>("NearDate", new[]{ "NearDate" }, "Date of first leg of swap"),
                                             new ParameterValueMember<string>("NearDays", new[]{ "NearDays" }, "Days between spot and first leg of swap"),
-                                            new ParameterValueMember<string>("FarTenor", new[]{ "NearTenor" }, "Tenor of second leg of swap"),
-                                            new ParameterValueMember<string>("FarDate", new[]{ "NearDate" }, "Date of second leg of swap"),
-                                            new ParameterValueMember<string>("FarDays", new[]{ "NearDays" }, "Days between spot and second leg of swap"),
+                                            new ParameterValueMember<string>("FarTenor", new[]{ "FarTenor" }, "Tenor of second leg of swap"),
+                                            new ParameterValueMember<string>("FarDate", new[]{ "FarDate" }, "Date of second leg of swap"),
+                                            new ParameterValueMember<string>("FarDays", new[]{ "FarDays" }, "Days between spot and second leg of swap"),
                                             new ParameterValueMember<string>("FxMarketNearBidOutright", new[]{ "FxMarketNearBidOutright" }, "FX Market Bid Outrights of the first leg of the swap"),
                                             new ParameterValueMember<string>("FxMarketNearAskOutright", new[]{ "FxMarketNearAskOutright" }, "FX Market Ask Outrights of the first leg of the swap"),
                                             new ParameterValueMember<string>("FxMarketNearMidOutright", new[]{ "FxMarketNearMidOutright" }, "FX Market Mid Outrights of the first leg of the swap"),
@@ -816,7 +816,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                             new ParameterValueMember<string>("FxImpliedNearMidOutright", new[]{ "FxImpliedNearMidOutright" }, "FX Implied Mid Outrights of the first leg of the swap"),
                                             new ParameterValueMember<string>("FxImpliedFarBidOutright", new[]{ "FxImpliedFarBidOutright" }, "FX Implied Bid Outrights of the second leg of the swap"),
                                             new ParameterValueMember<string>("FxImpliedFarAskOutright", new[]{ "FxImpliedFarAskOutright" }, "FX Implied Ask Outrights of the second leg of the swap"),
-                                            new ParameterValueMember<string>("FxImpliedtFarMidOutright", new[]{ "FxImpliedFarMidOutright" }, "FX Implied Mid Outrights of the second leg of the swap"),
+                                            new ParameterValueMember<string>("FxImpliedFarMidOutright", new[]{ "FxImpliedFarMidOutright" }, "FX Implied Mid Outrights of the second leg of the swap"),
                                             new ParameterValueMember<string>("NearHolidayText", new[]{ "NearHolidayText" }, "Holiday text for the first leg of the swap"),
                                             new ParameterValueMember<string>("FarHolidayText", new[]{ "FarHolidayText" }, "Holiday text for the second leg of the swap")
                                         }

@@ -14,27 +14,27 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions {
         /// whitespace, so the group excludes trailing spaces. For "= [a, b ]" the captures are "a"
         /// and "b". This constant is not referenced anywhere in this class.
         /// </summary>
-        const string RexOverrideValues = @"=\s*\[(\s*(?'val'[^,\]]+[^,\s\]])\s*,?\s*)+\]";
+        const string RexOverrideValues = @"=\s*\[(\s*(?'val'[^,\]]*[^,\s\]])\s*,?\s*)+\]";
         /// <summary>
         /// Matches a bracketed list of name=[values] pairs and collects every 'name' and 'val'
         /// capture. Names stop at '=' or ']', and values stop at ',' or ']'. The separating commas
         /// are optional, so "[x=[1,2] y=[3]]" also matches. This constant is not referenced
         /// anywhere in this class.
         /// </summary>
-        const string RexOverrideNameValues = @"\[(\s*(?'name'[^=\]]+[^=\s\]])\s*=\s*\[(\s*(?'val'[^,\]]+[^,\s\]])\s*,?\s*)+\]\s*,?\s*)+\]";
+        const string RexOverrideNameValues = @"\[(\s*(?'name'[^=\]]*[^=\s\]])\s*=\s*\[(\s*(?'val'[^,\]]*[^,\s\]])\s*,?\s*)+\]\s*,?\s*)+\]";
         /// <summary>
         /// Anchored from start to end, it accepts one field mnemonic, optionally followed by a
         /// single bracketed override list. The field may not contain ',', '=' or '[', and it may
         /// not end in whitespace. So "PX_LAST [ovr=[1]]" captures field "PX_LAST", name "ovr" and
         /// val "1". This constant is not referenced anywhere in this class.
         /// </summary>
-        const string RexFieldsWithOverrides = @"^\s*(?'field'[^,=\[]+[^,=\s\[])\s*(\[(\s*(?'name'[^=\]]+[^=\s\]])\s*=\s*\[(\s*(?'val'[^,\]]+[^,\s\]])\s*,?\s*)+\]\s*,?\s*)+\])?\s*$";
+        const string RexFieldsWithOverrides = @"^\s*(?'field'[^,=\[]+[^,=\s\[])\s*(\[(\s*(?'name'[^=\]]*[^=\s\]])\s*=\s*\[(\s*(?'val'[^,\]]*[^,\s\]])\s*,?\s*)+\]\s*,?\s*)+\])?\s*$";
         /// <summary>
         /// Requires the literal keyword genVariables followed by '='. The bracketed name=[values]
         /// list after it is optional, so "genVariables=" on its own still matches. Matching is
         /// case-sensitive, so "GenVariables=" fails.
         /// </summary>
-        const string RexGenericVariables = @"^\s*genVariables\s*=\s*(\[(\s*(?'name'[^=\]]+[^=\s\]])\s*=\s*\[(\s*(?'val'[^,\]]+[^,\s\]])\s*,?\s*)+\]\s*,?\s*)+\])?\s*$";
+        const string RexGenericVariables = @"^\s*genVariables\s*=\s*(\[(\s*(?'name'[^=\]]*[^=\s\]])\s*=\s*\[(\s*(?'val'[^,\]]*[^,\s\]])\s*,?\s*)+\]\s*,?\s*)+\])?\s*$";
 
         /// <summary>
         /// This is the single metadata instance for the function. Being a public static field, it

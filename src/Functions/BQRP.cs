@@ -182,7 +182,7 @@ Advanced Query Modifiers:
 								// only together with its parameter.
 								Id = "T1",
 								
-								Name = "Query must be 'Time','Broker','Bid','Ask','BidSpread','AskSpread', 'BitSize','AskSize'",
+								Name = "Query must be 'Time','Broker','Bid','Ask','BidSpread','AskSpread', 'BidSize','AskSize'",
 								SourceParameterValueConstraints = new List<IParameterValueConstraintAbstract>
 								{
 									
@@ -210,7 +210,7 @@ Advanced Query Modifiers:
 											
 											new ParameterValueMember<string>("A", new List<string> {@"AskSpread" }, @"AskSpread"),
 											
-											new ParameterValueMember<string>("C", new List<string> {@"BitSize" }, @"BitSize"),
+											new ParameterValueMember<string>("C", new List<string> {@"BidSize" }, @"BidSize"),
 											
 											new ParameterValueMember<string>("A", new List<string> {@"AskSize" }, @"AskSize")
 											

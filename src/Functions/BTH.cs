@@ -171,7 +171,7 @@ For example, """", ""12/15/2012"", or ""4/15/2013 12:00"".",
 											new ParameterValueMember<string>("MAXMIN", "Max and Min over a Period (Channel)"),
 											new ParameterValueMember<string>("MOM", "Momentum"),
 											new ParameterValueMember<string>("PTPS", "Parabolic Time/Price System"),
-											new ParameterValueMember<string>("ROC ", "Rate of Change"),
+											new ParameterValueMember<string>("ROC", "Rate of Change"),
 											new ParameterValueMember<string>("RSI", "Relative Strength Index"),
 											new ParameterValueMember<string>("TAS", "Stochastic"),
 											new ParameterValueMember<string>("TMAVG", "Triangular Moving Average"),
@@ -195,7 +195,7 @@ For example, """", ""12/15/2012"", or ""4/15/2013 12:00"".",
 								// with a target constraint on the names of the optional parameters
 								// in the "Study Data Source" set. For example, with Study=ATR,
 								// supplying any set member outside the ExSet list below, such as
-								// UPPERBAND, triggers this test.
+								// UpperBand, triggers this test.
 								Id = "Reject_ATR",
 								Name = "ATR may only be accompanied by: DSHigh, DSLow, DSClose, MAType, TAPeriod",
 								SourceParameterValueConstraints = new List<IParameterValueConstraintAbstract>()
@@ -258,8 +258,8 @@ For example, """", ""12/15/2012"", or ""4/15/2013 12:00"".",
 										{
 											new ParameterValueMember<string>("DSClose"),
 											new ParameterValueMember<string>("TAPeriod"),
-											new ParameterValueMember<string>("UPPERBAND"),
-											new ParameterValueMember<string>("LOWERBAND"),
+											new ParameterValueMember<string>("UpperBand"),
+											new ParameterValueMember<string>("LowerBand"),
 										}
 									},
 								},
@@ -991,7 +991,7 @@ This is NOT available for either Intraday",
 					new ParameterMetadata()
 					{
 						Id = "Quote",
-						AlternativeNames = new string[] { "QtTyp " },
+						AlternativeNames = new string[] { "QtTyp" },
 						MaxValueCount = 1,
 						ValueType = typeof (string),
 						BbParameterDataType = BbParameterDataTypeEnum.String,

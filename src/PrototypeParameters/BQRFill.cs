@@ -50,15 +50,14 @@ The default value is ""E"".",
                     {
                         new ParameterValueConstraintByInSet<string> 
                         {
-                            // Only B, E and NA appear in the set. The long description says any
-                            // other value is used literally as a filler, but this set has no
-                            // catch-all member. Check how the in-set test treats unlisted values
-                            // before relying on that text.
+                            // B, E and NA are listed; the null member stands for any other value,
+                            // which the long description says is used literally as a filler.
                             Values= new List<IParameterValueMember<string>> 
                             {
                                 new ParameterValueMember<string>("B", "Blank"),  
                                 new ParameterValueMember<string>("E", "Display Error (Default)."),  
-                                new ParameterValueMember<string>("NA", "The Excel #N/A error.") 
+                                new ParameterValueMember<string>("NA", "The Excel #N/A error."),
+                                new ParameterValueMember<string>(null, "Any other value is used literally as a filler.")
                             }
                         }
                     }

@@ -34,9 +34,7 @@ public static class BasicPeriod
             {
                 new ParameterAcceptanceTest 
                 {
-                    // This test name and the descriptions list 'Y' for yearly. The set below
-                    // accepts "A" (Annual) instead, so the descriptions and the accepted codes do
-                    // not match.
+                    // The test name and the descriptions list the same codes as the set below.
                     Id= "T1",
                     Name="Base BasicPeriods must be 'D', 'W', 'M', 'Q', 'S', or 'Y'.", 
                     SourceParameterValueConstraints= 
@@ -54,7 +52,7 @@ public static class BasicPeriod
                                 new ParameterValueMember<string>("M", "Monthly"),
                                 new ParameterValueMember<string>("Q", "Quarterly"),
                                 new ParameterValueMember<string>("S", "Semi Annual"), 
-                                new ParameterValueMember<string>("A", "Annual")
+                                new ParameterValueMember<string>("Y", "Yearly")
                             }
                         }
                     }
