@@ -34,14 +34,13 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 ,ShortDescription = "Displays the FX forward curve for a currency."
 ,LongDescription = "Display FX forward curve"
 ,FunctionListVisibilities = new FunctionListVisibility[] { new FunctionListVisibility(HostingAppEnum.Excel, UiListEnum.Talrotro) }
-                  ,Parameters = ((System.Func<List<IParameterMetadata>>)(() => {
+                  ,Parameters = new List<IParameterMetadata>
+{
 // Only CurrencyPair is mandatory. The other parameters are optional and are listed through the
 // FunctionOverloads optional-parameter provider set on the function.
-List<IParameterMetadata> vals = new List<IParameterMetadata>();
-vals.Add(((System.Func<IParameterMetadata>)(() => {
 // CurrencyPair takes one text value, either a six-letter pair or a single code. For example, "JPY"
 // stands for "USDJPY", as the long description explains.
-var vals1Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "CurrencyPair",
 MaxValueCount = 1,
@@ -51,112 +50,85 @@ IsMandatory = true,
 DisplayName = "CurrencyPair",
 ShortDescription = "A currency pair.",
 LongDescription = "A concatenated pair of ISO currency codes, or a single currency code.\n\nFor example: \"EURGBP\" denotes the cost of one euro in pounds sterling, \nor the number of pounds it takes to buy one euro (and \"GBPEUR\" is the \nreciprocal: the cost of one pound in euros).\n\nA single currency code, e.g. \"AUD\" or \"JPY\", denotes that currency quoted \nagainst the US dollar or vice versa, whichever is conventional. \nFor example: \"AUD\" denotes \"AUDUSD\" and \"JPY\" denotes \"USDJPY\"."
-};
-return (IParameterMetadata)vals1Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
+},
 // Output has MaxValueCount set to uint.MaxValue, so in practice there is no limit on how many
 // output values can be requested.
-var vals2Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Output",
 MaxValueCount = uint.MaxValue,
 ValueType = typeof(string),
 BbParameterDataType = BbParameterDataTypeEnum.Text
-};
-return (IParameterMetadata)vals2Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
+},
 // All of the source parameters, whether for both legs or for one leg, and for spot or forward,
 // share the CurrenciesForForwards value provider. Their choices therefore come from the same list.
-var vals3Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "ForwardSource",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.CurrenciesForForwards.ToString()
-};
-return (IParameterMetadata)vals3Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals4Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Leg1ForwardSource",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.CurrenciesForForwards.ToString()
-};
-return (IParameterMetadata)vals4Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals5Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Leg2ForwardSource",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.CurrenciesForForwards.ToString()
-};
-return (IParameterMetadata)vals5Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals6Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Leg1SpotSource",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.CurrenciesForForwards.ToString()
-};
-return (IParameterMetadata)vals6Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals7Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Leg2SpotSource",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.CurrenciesForForwards.ToString()
-};
-return (IParameterMetadata)vals7Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals8Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "SpotSource",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.CurrenciesForForwards.ToString()
-};
-return (IParameterMetadata)vals8Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals9Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Source",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.CurrenciesForForwards.ToString()
-};
-return (IParameterMetadata)vals9Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
+},
 // Via sets only its Id and points to the "FxVia" prototype for everything else.
-var vals10Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Via",
 PrototypeParameterId = "FxVia"
-};
-return (IParameterMetadata)vals10Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
+},
 // The market type parameters, including the per-leg versions, all draw their values from the
 // FxMarketTypes provider.
-var vals11Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "MarketType",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.FxMarketTypes.ToString()
-};
-return (IParameterMetadata)vals11Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals12Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Leg1MarketType",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.FxMarketTypes.ToString()
-};
-return (IParameterMetadata)vals12Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
-var vals13Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+},
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Leg2MarketType",
 AsyncValuesServiceProviderName = Talrotro.FunctionBuilder.Metadata.Enumerations.SetProviderServices.FxMarketTypes.ToString()
-};
-return (IParameterMetadata)vals13Val;
-}))());vals.Add(((System.Func<IParameterMetadata>)(() => {
+},
 // This Headers uses the "TrueFalse" prototype, while the BFieldInfo Headers uses "YesNo". The
 // accepted values differ between the two functions even though the parameter name is the same.
-var vals14Val = new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
+new Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata
 {
 Id = "Headers",
 ShortDescription = "When Headers is set to TRUE, the output headers will be displayed.",
 PrototypeParameterId = "TrueFalse"
-};
-return (IParameterMetadata)vals14Val;
-}))());return vals;}))()
+},
+}
                };
                  
                 // Function is assigned last, once every parameter has been added.
