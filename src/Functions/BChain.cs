@@ -48,14 +48,11 @@ The bond or loan chain you download appears as a list of CUSIPs.",
 					new FunctionListVisibility(HostingAppEnum.Excel, UiListEnum.Simple) },
 			};
 
-			// Every _parametersN local below refers to this same list. They are aliases, not
-			// copies, so each Add appends to one shared list.
 			List<IParameterMetadata> parameters = new List<IParameterMetadata>();
 
-			List<IParameterMetadata> _parameters1 = parameters;
 			// Security has exactly one value and is required. Its candidate values come from the
 			// security lookup service, queried with the OFFICEAPPS_SECURITY context.
-			ParameterMetadata parameter_1 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "Security",
 					MaxValueCount = 1,
@@ -77,13 +74,11 @@ Type		 Specifies the kind of the [Name] used to identify given security. E.g.:
 		 Cusip Isin Sedol1 Sedol2 Ticker etc.",
 				AsyncValuesServiceProviderName = (SetProviderServices.SecurityFunctionValuesServiceFullName).ToString(),
 								AsyncValuesServiceParameters = (@"query.context=OFFICEAPPS_SECURITY"),
-			};
-			_parameters1.Add(parameter_1);
+			});
 
-			List<IParameterMetadata> _parameters12 = parameters;
 			// ChainType is categorical. It accepts only the seven members listed below, even
 			// though the help text names only Bonds, Loans and Options.
-			ParameterMetadata parameter_2 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "ChainType",
 					MaxValueCount = 1,
@@ -129,13 +124,11 @@ Valid values are:	 Bonds
 						},
 					}
 				},
-			};
-			_parameters12.Add(parameter_2);
+			});
 
-			List<IParameterMetadata> _parameters123 = parameters;
 			// Filter is mandatory but MayHaveEmptyValue is true. The argument must be present, yet
 			// its value may be empty, meaning no filtering.
-			ParameterMetadata parameter_3 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "Filter",
 					MaxValueCount = 1,
@@ -149,13 +142,11 @@ Valid values are:	 Bonds
 				LongDescription = @"A free-form expression that allows you to filter the chain of securities downloaded by the BChain formula. 
 You can specify multiple expressions and join them together using AND or OR.",
 				HintProcessorName = String.Empty,
-			};
-			_parameters123.Add(parameter_3);
+			});
 
-			List<IParameterMetadata> _parameters1234 = parameters;
 			// This parameter inherits its value definition from the TrueFalse prototype. It can
 			// also be written as "cd" or "consdup".
-			ParameterMetadata parameter_4 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "ConsolidateDuplicates",
 					BbHelpId = "3156736",
@@ -189,13 +180,11 @@ You can specify multiple expressions and join them together using AND or OR.",
 						},
 					}
 				},
-			};
-			_parameters1234.Add(parameter_4);
+			});
 
-			List<IParameterMetadata> _parameters12345 = parameters;
 			// Direction takes its values and behaviour from the Direction prototype. "Dir" is its
 			// short alias.
-			ParameterMetadata parameter_5 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "Direction",
 					BbHelpId = "3247956",
@@ -203,13 +192,11 @@ You can specify multiple expressions and join them together using AND or OR.",
 				PrototypeParameterId = "Direction",
 				ShortDescription = @"Direction you want the fields to appear in your spreadsheet.",
 				LongDescription = @"Direction you want the fields to appear in your spreadsheet.",
-			};
-			_parameters12345.Add(parameter_5);
+			});
 
-			List<IParameterMetadata> _parameters123456 = parameters;
 			// IssuedBy accepts only the three codes below; the second argument of each is the
 			// label shown to the user. It is offered only for the Bonds and Loans chain types.
-			ParameterMetadata parameter_6 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
           Id = "IssuedBy",
 					BbHelpId = "3332708",
@@ -258,13 +245,11 @@ You can specify multiple expressions and join them together using AND or OR.",
 						},
 					}
 				},
-			};
-			_parameters123456.Add(parameter_6);
+			});
 
-			List<IParameterMetadata> _parameters1234567 = parameters;
 			// Points is a user-entered integer constant. Per its help text, Points=5 keeps only
 			// the first five securities returned.
-			ParameterMetadata parameter_7 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 			Id = "Points",
 					MaxValueCount = 1,
@@ -277,13 +262,11 @@ You can specify multiple expressions and join them together using AND or OR.",
 Valid values include positive integers.
 
 For example, ""Points=5"" imports only the first five securities that result from the formula.",
-			};
-			_parameters1234567.Add(parameter_7);
+			});
 
-			List<IParameterMetadata> _parameters12345678 = parameters;
 			// ReturnId accepts FIGI or the entry labelled Default. It is offered only for the
 			// Bonds and Loans chain types.
-			ParameterMetadata parameter_8 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "ReturnId",
 					BbHelpId = "3332724",
@@ -328,48 +311,40 @@ For example, ""Points=5"" imports only the first five securities that result fro
 						},
 					}
 				},
-			};
-			_parameters12345678.Add(parameter_8);
+			});
 
-			List<IParameterMetadata> _parameters123456789 = parameters;
 			// ShowQuery uses the TrueFalse prototype and has no visibility test, so it is offered
 			// for every chain type.
-			ParameterMetadata parameter_9 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "ShowQuery",
 				ShortDescription = @"Show the resulting BQL Query.",
 				LongDescription = @"Show the resulting BQL Query.",
 				PrototypeParameterId = "TrueFalse",
-			};
-			_parameters123456789.Add(parameter_9);
+			});
 
-			List<IParameterMetadata> _parameters1234567891 = parameters;
 			// The SortBy values come from a dedicated asynchronous service rather than a fixed
 			// list.
-			ParameterMetadata parameter_10 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
           Id = "SortBy",
 					BbHelpId = "3332730",
 				ShortDescription = @"Field to sort by.",
 				LongDescription = @"Field to sort by.",
 						AsyncValuesServiceProviderName = (SetProviderServices.BCHAINSortByFunctionValuesServiceFullName).ToString(),
-			};
-			_parameters1234567891.Add(parameter_10);
+			});
 
-			List<IParameterMetadata> _parameters12345678911 = parameters;
 			// SortOrder takes its help text and values entirely from the SortOrder prototype.
-			ParameterMetadata parameter_11 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
           Id = "SortOrder",
 					BbHelpId = "3332731",
 				PrototypeParameterId = "SortOrder",
-			};
-			_parameters12345678911.Add(parameter_11);
+			});
 
-			List<IParameterMetadata> _parameters123456789112 = parameters;
 			// UseActiveOnly, alias "ua", uses the TrueFalse prototype. Like ConsolidateDuplicates,
 			// it is offered only for Bonds and Loans.
-			ParameterMetadata parameter_12 = new ParameterMetadata()
+			parameters.Add(new ParameterMetadata()
 			{
 					Id = "UseActiveOnly",
 					BbHelpId = "3156737",
@@ -397,8 +372,7 @@ For example, ""Points=5"" imports only the first five securities that result fro
 						},
 					}
 				},
-			};
-			_parameters123456789112.Add(parameter_12);
+			});
             // Parameters is assigned only after every Add, so readers of Function.Parameters see
             // the full list. The position of each entry in the list follows the order of the Add
             // calls.
