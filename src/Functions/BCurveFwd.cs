@@ -6,7 +6,6 @@ using System.Linq;
 using Talrotro.FunctionBuilder.Metadata;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
-using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
 
 namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
@@ -67,7 +66,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "CurveID",
-                MaxValueCount = (uint)1,
+                MaxValueCount = 1,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = true,
@@ -80,7 +79,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "Output(s)",
-                MaxValueCount = (uint)11,
+                MaxValueCount = 11,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = true,
@@ -155,7 +154,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "DayCount",
-                MaxValueCount = (uint)1,
+                MaxValueCount = 1,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,
@@ -188,7 +187,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "Frequency",
-                MaxValueCount = (uint)1,
+                MaxValueCount = 1,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,
@@ -242,7 +241,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "GroupBy",
-                MaxValueCount = (uint)1,
+                MaxValueCount = 1,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,
@@ -294,7 +293,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "InstType",
-                MaxValueCount = (uint)1,
+                MaxValueCount = 1,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,
@@ -310,7 +309,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "Interval",
-                MaxValueCount = (uint)1,
+                MaxValueCount = 1,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,
@@ -325,7 +324,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "Tenor",
-                MaxValueCount = (uint)(System.Int32.MaxValue),
+                MaxValueCount = int.MaxValue,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,
@@ -338,7 +337,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "Term",
-                MaxValueCount = (uint)2147483647,
+                MaxValueCount = int.MaxValue,
                 ValueType = typeof(string),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,
@@ -357,7 +356,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             parameters.Add(new ParameterMetadata()
             {
                 Id = "UpTo",
-                MaxValueCount = (uint)1,
+                MaxValueCount = 1,
                 ValueType = typeof(String),
                 BbParameterDataType = BbParameterDataTypeEnum.String,
                 IsMandatory = false,

@@ -20,7 +20,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 		/// initialized. It is built once, in the static initializer of BCurveInt. Several
 		/// parameters (Array, Direction, Fill, Headers) set only PrototypeParameterId and inherit
 		/// the rest of their definition from the prototype with that Id. IntPoint(s), DayCount,
-		/// Frequency and InstType each allow up to 2147483647 values so that they can be passed as
+		/// Frequency and InstType each allow up to int.MaxValue values so that they can be passed as
 		/// arrays.
 		/// </summary>
 		public static FunctionMetadata Function = new FunctionMetadata
@@ -96,7 +96,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 				new ParameterMetadata
 				{
 					Id = "IntPoint(s)",
-					MaxValueCount = 2147483647u,
+					MaxValueCount = int.MaxValue,
 					ValueType = typeof(string),
 					BbParameterDataType = BbParameterDataTypeEnum.Primitive,
 					IsMandatory = true,
@@ -116,7 +116,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 				new ParameterMetadata
 				{
 					Id = "DayCount",
-					MaxValueCount = 2147483647u,
+					MaxValueCount = int.MaxValue,
 					ValueType = typeof(string),
 					BbParameterDataType = BbParameterDataTypeEnum.Primitive,
 					IsMandatory = false,
@@ -139,7 +139,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 				new ParameterMetadata
 				{
 					Id = "Frequency",
-					MaxValueCount = 2147483647u,
+					MaxValueCount = int.MaxValue,
 					ValueType = typeof(string),
 					BbParameterDataType = BbParameterDataTypeEnum.Primitive,
 					DisplayName = "Frequency",
@@ -161,9 +161,9 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 									// matched against the strings exactly as written. The
 									// LongDescription above lists the same names in the same
 									// order, so keep both lists in step. Frequency allows
-									// 2147483647 values, which is int.MaxValue as a uint. It has
-									// no practical cap because the help text lets Frequency be
-									// given as an array alongside an array of IntPoints.
+									// int.MaxValue values. It has no practical cap because the
+									// help text lets Frequency be given as an array alongside an
+									// array of IntPoints.
 									Values = new List<IParameterValueMember<string>>
 									{
 										new ParameterValueMember<string>("Zero"),
@@ -197,7 +197,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 				new ParameterMetadata
 				{
 					Id = "InstType",
-					MaxValueCount = 2147483647u,
+					MaxValueCount = int.MaxValue,
 					ValueType = typeof(string),
 					BbParameterDataType = BbParameterDataTypeEnum.Primitive,
 					IsMandatory = false,

@@ -64,7 +64,7 @@ reciprocal: the cost of one pound in euros).
 A single currency code, e.g. ""AUD"" or ""JPY"", denotes that currency quoted 
 against the US dollar or vice versa, whichever is conventional. 
 For example: ""AUD"" denotes ""AUDUSD"" and ""JPY"" denotes ""USDJPY"".",
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"NearLegSettlement",
 						MaxValueCount = 1,
@@ -76,7 +76,7 @@ For example: ""AUD"" denotes ""AUDUSD"" and ""JPY"" denotes ""USDJPY"".",
 •	A string in tenor format such as “3D”, “5M”, “2Y”, etc.
 •	An Excel date or a date represented in YYYYMMDD format.
 ",
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"FarLegSettlement",
 						MaxValueCount = 1,
@@ -88,68 +88,68 @@ For example: ""AUD"" denotes ""AUDUSD"" and ""JPY"" denotes ""USDJPY"".",
 •	A string in tenor format such as “3D”, “5M”, “2Y”, etc.
 •	An Excel date or a date represented in YYYYMMDD format.
 ",
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Output",
 						MaxValueCount = 1,
 						ValueType = typeof(String),
 						BbParameterDataType = BbParameterDataTypeEnum.Single,
 						IsMandatory = true,
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"ForwardSource",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsForwardSource.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Leg1ForwardSource",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsForwardSource.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Leg2ForwardSource",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsForwardSource.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Leg1SpotSource",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsForwardSource.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Leg2SpotSource",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsForwardSource.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"SpotSource",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsForwardSource.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Source",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsForwardSource.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Via",
 						PrototypeParameterId = @"FxVia",
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"MarketType",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsFxMarketType.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Leg1MarketType",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsFxMarketType.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Leg2MarketType",
 						AsyncValuesServiceProviderName = SetProviderServices.MetadataDefinitionsFxMarketType.ToString(),
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"HolidayValues",
 						ShortDescription = @"When HolidayValues is set to TRUE, values will be displayed even though the settlement date falls on a holiday.",
 						PrototypeParameterId = @"TrueFalse",
-					} as IParameterMetadata,
+					},
 					new ParameterMetadata{
 						Id = @"Headers",
 						ShortDescription = @"When Headers is set to TRUE, the output headers will be displayed.",
 						PrototypeParameterId = @"TrueFalse",
-					} as IParameterMetadata,
+					},
 					}
 					
 			};
