@@ -7,9 +7,6 @@ using Talrotro.FunctionBuilder.Common.Tuples;
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata.Elements.Interfaces;
 using Talrotro.FunctionBuilder.Metadata.Enumerations;
-using bbfp = Talrotro.FunctionBuilder.Metadata.Elements.ParameterMetadata;
-using bbt = Talrotro.FunctionBuilder.Metadata.Elements.ParameterAcceptanceTest;
-using bbv = Talrotro.FunctionBuilder.Metadata.Elements.ParameterValueMember<string>;
 
 namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
 {
@@ -91,7 +88,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                         string.Format("This is Intraday Bars only."),
                      AcceptanceTests = new List<IParameterAcceptanceTest>
                     {
-                        new bbt
+                        new ParameterAcceptanceTest
                         {
                             // T1 checks the BarSize value itself through
                             // SourceParameterValueConstraints. T2, below it, checks a different
@@ -110,7 +107,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                 }
                             }
                         },
-                        new bbt
+                        new ParameterAcceptanceTest
                         {
                             Id = "T2", Name = "BarSize must also have BarType", TargetParameterId = "BarType",
                             TargetParameterValueConstraints = new List<IParameterValueConstraintAbstract>
@@ -204,9 +201,9 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                                     // MaxValueCount is 1.
                                     Values = new List<IParameterValueMember<string>>
                                     {
-                                        new bbv("S", "Shows the dates."),
-                                        new bbv("H", "Hides the dates."),
-                                        new bbv("O", "Shows only the dates and not the data.")
+                                        new ParameterValueMember<string>("S", "Shows the dates."),
+                                        new ParameterValueMember<string>("H", "Hides the dates."),
+                                        new ParameterValueMember<string>("O", "Shows only the dates and not the data.")
                                     }
                                 }
                             }
@@ -225,7 +222,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
                     LongDescription = "This is set in periodicity (per) according to Days, Weeks, Months, Quarters, or Years.",
                     AcceptanceTests = new List<IParameterAcceptanceTest>
                     {
-                        new bbt
+                        new ParameterAcceptanceTest
                         {
                             Id = "T1", Name = "Points must be in range: 1 through 10,000",
                             SourceParameterValueConstraints = new List<IParameterValueConstraintAbstract>
