@@ -13,7 +13,7 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.PrototypeParameters
 /// Metadata for the end date used when importing a series of dates between a start date and an end
 /// date. The Id "BAddPeriodsEndDate" is what identifies the parameter, not the class name.
 /// </summary>
-public static class EndDatePaBAddPeriodsEndDaterameter
+public static class BAddPeriodsEndDateParameter
 {
     /// <summary>
     /// Shared static instance. It keeps a single value, stored as DateTime.
