@@ -1,6 +1,5 @@
 using Talrotro.FunctionBuilder.Metadata.Elements;
 using Talrotro.FunctionBuilder.Metadata;
-using System.IO.Compression;
 using Talrotro.FunctionBuilder.Common;
 
 namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
