@@ -33,28 +33,28 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
         {
             // The definition is built in a local and published through Function only at the end,
             // so Function never points at a half-filled object.
-            Talrotro.FunctionBuilder.Metadata.Elements.FunctionMetadata functionmetadata = new Talrotro.FunctionBuilder.Metadata.Elements.FunctionMetadata();
+            Talrotro.FunctionBuilder.Metadata.Elements.FunctionMetadata functionMetadata = new Talrotro.FunctionBuilder.Metadata.Elements.FunctionMetadata();
 
             // Basic initialisation of function
-            functionmetadata.Id = "BCurveFwd";
+            functionMetadata.Id = "BCurveFwd";
             // The display name is kept identical to Id, so the formula appears to users under the
             // same name that identifies it internally.
-            functionmetadata.DisplayName = "BCurveFwd";
+            functionMetadata.DisplayName = "BCurveFwd";
             // The return type is an array because one call can yield many cells. Several outputs,
             // several Tenor or Term values, or a recurring Interval/UpTo range each produce more
             // than one value.
-            functionmetadata.BbFunctionReturnType = BbFunctionReturnTypes.Array;
+            functionMetadata.BbFunctionReturnType = BbFunctionReturnTypes.Array;
             // The short text names BCurveStrip because CurveID must come from that formula's
             // output.
-            functionmetadata.ShortDescription = "Generates forward rates for a stripped curve object created using BCurveStrip.";
+            functionMetadata.ShortDescription = "Generates forward rates for a stripped curve object created using BCurveStrip.";
             // The three modes described here map onto the parameters below. A single point uses
             // Tenor and/or Term, a forward curve is produced when those are omitted, and recurring
             // forwards need Interval together with UpTo.
-            functionmetadata.LongDescription = "Generate forward rates for a stripped curve object that was created with the BCurveStrip formula. You can generate a single forward point, a forward curve (curve horizon), or recurring forwards.";
+            functionMetadata.LongDescription = "Generate forward rates for a stripped curve object that was created with the BCurveStrip formula. You can generate a single forward point, a forward curve (curve horizon), or recurring forwards.";
 
             // The formula is listed only for the Datanauts host and only in its Beta list, so it
             // does not appear in other hosts' function lists.
-            functionmetadata.FunctionListVisibilities = new[] { new FunctionListVisibility(HostingAppEnum.Datanauts, UiListEnum.Beta) };
+            functionMetadata.FunctionListVisibilities = new[] { new FunctionListVisibility(HostingAppEnum.Datanauts, UiListEnum.Beta) };
 
             // Parameters
 
@@ -371,11 +371,11 @@ namespace Talrotro.FunctionBuilder.MetadataDefinitions.Functions
             // The list keeps insertion order, so the parameters are exposed in the order added
             // above: the two mandatory inputs, CurveID and Output(s), come first, followed by the
             // optional ones in alphabetical order.
-            functionmetadata.Parameters = parameters;
+            functionMetadata.Parameters = parameters;
             // Function is assigned only after the whole parameter list is attached, so any reader
             // of the field sees a complete definition. The CLR runs the static constructor once,
             // before the first access to the class, so this assignment happens exactly once.
-            Function = functionmetadata;
+            Function = functionMetadata;
         }
     }
 }
