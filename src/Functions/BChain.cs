@@ -72,8 +72,8 @@ Maturity		 Due date in mm/dd/yy mm/dd/yyyy mm/yy or mm/yyyy format.
 Yellow Key	 Govt Corp Mtge, M-Mkt Muni Pfd Equity Comdty or Curncy 
 Type		 Specifies the kind of the [Name] used to identify given security. E.g.: 
 		 Cusip Isin Sedol1 Sedol2 Ticker etc.",
-				AsyncValuesServiceProviderName = (SetProviderServices.SecurityFunctionValuesServiceFullName).ToString(),
-								AsyncValuesServiceParameters = (@"query.context=OFFICEAPPS_SECURITY"),
+				AsyncValuesServiceProviderName = SetProviderServices.SecurityFunctionValuesServiceFullName.ToString(),
+								AsyncValuesServiceParameters = @"query.context=OFFICEAPPS_SECURITY",
 			});
 
 			// ChainType is categorical. It accepts only the seven members listed below, even
@@ -331,7 +331,7 @@ For example, ""Points=5"" imports only the first five securities that result fro
 					BbHelpId = "3332730",
 				ShortDescription = @"Field to sort by.",
 				LongDescription = @"Field to sort by.",
-						AsyncValuesServiceProviderName = (SetProviderServices.BCHAINSortByFunctionValuesServiceFullName).ToString(),
+						AsyncValuesServiceProviderName = SetProviderServices.BCHAINSortByFunctionValuesServiceFullName.ToString(),
 			});
 
 			// SortOrder takes its help text and values entirely from the SortOrder prototype.
